@@ -1,0 +1,22 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace beautify.common
+{
+    class CommonConstant
+    {
+        /// <summary>
+        /// DOMAIN ends with a slash, so the paths appended below must not start with one.
+        /// </summary>
+        public const string DOMAIN = "https://admin.example/";
+        // 定义通用变量的常量值
+        public const string WEB_LOGIN_URL = DOMAIN + "jump.html?access_token=";
+        public const string UPDATE_ZIP_URL = DOMAIN + "winform/upgrade/beautify.zip";
+        public const string LAST_NEW_VERSION_URL = DOMAIN + "winform/upgrade/version.txt";
+        public const string TEMPORARY_STORAGE_PATH = @"C:\Temp\beautify\Update";
+        /// <summary>
+        /// Computed once, at type initialization, from the executable's folder.
+        /// </summary>
+        public static string REGION_PATH = System.IO.Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "region.json");
+    }
+}

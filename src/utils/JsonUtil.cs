@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace beautify.utils
+{
+    class JsonUtil<T>
+    {
+        /// <summary>
+        /// Wrapper so callers name the target type once. Malformed JSON throws JsonReaderException.
+        /// </summary>
+        public static T ToJsonConvert(string data)
+        {
+            return JsonConvert.DeserializeObject<T>(data);
+        }
+    }
+}
