@@ -8,8 +8,8 @@ namespace beautify.apis
 {
     class ApiCaptcha
     {
-        private static String GET_CODE_URL = "https://admin.example/business-admin/common/getVerificationCode";
-        private static String CHECK_CODE_URL = "https://admin.example/business-admin/common/checkCaptcha";
+        private static String GET_CODE_URL = CommonConstant.DOMAIN + "business-admin/common/getVerificationCode";
+        private static String CHECK_CODE_URL = CommonConstant.DOMAIN + "business-admin/common/checkCaptcha";
 
         /// <summary>
         /// Sends the phone with type 3. The reply is ignored, so only exceptions reveal a failure.

@@ -9,7 +9,7 @@ namespace beautify.apis
 {
     class ApiLogin
     {
-        private static String LOGIN_URL = "https://admin.example/business-admin/login/login";
+        private static String LOGIN_URL = CommonConstant.DOMAIN + "business-admin/login/login";
 
         public static Result<LoginDto> login(String userName, String password)
         {

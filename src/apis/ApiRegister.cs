@@ -8,7 +8,7 @@ namespace beautify.apis
 {
     class ApiRegister
     {
-        private static String REGISTER_URL = "https://admin.example//business-admin/business/beautify/register";
+        private static String REGISTER_URL = CommonConstant.DOMAIN + "business-admin/business/beautify/register";
 
         public static Result<dto.LoginDto> Register(RegisterVo vo)
         {

@@ -8,7 +8,7 @@ namespace beautify.apis
 {
     class ApiResetPassworm
     {
-        private static String RESET_PASSWORD_URL = "https://admin.example/business-admin/business/beautify/resetPassword";
+        private static String RESET_PASSWORD_URL = CommonConstant.DOMAIN + "business-admin/business/beautify/resetPassword";
 
         public static Result<Object> resetPassword(vo.ResetPasswordVo vo)
         {

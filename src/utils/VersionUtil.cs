@@ -12,7 +12,7 @@ namespace beautify.utils
         /// </summary>
         public static Version getServerVersion()
         {
-            string versionFileUrl = "https://admin.example/winform/upgrade/version.txt";
+            string versionFileUrl = common.CommonConstant.LAST_NEW_VERSION_URL;
 
             try
             {

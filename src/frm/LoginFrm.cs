@@ -1,0 +1,40 @@
+using beautify.apis;
+using beautify.apis.dto;
+using beautify.common;
+using beautify.utils;
+using System;
+using System.Windows.Forms;
+
+namespace beautify.frm
+{
+    public partial class LoginFrm : Form
+    {
+        public LoginFrm()
+        {
+            InitializeComponent();
+        }
+
+        private void LoginFrm_Load(object sender, EventArgs e)
+        {
+            RememberPassword.GetSavedCredentials(out string username, out string password);
+            txtUsername.Text = username;
+            txtPassword.Text = password;
+            chkRemember.Checked = !string.IsNullOrEmpty(username);
+        }
+
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            Result<LoginDto> result = ApiLogin.login(txtUsername.Text, txtPassword.Text);
+            if (result.IsSuccess())
+            {
+                RememberPassword.Check(txtUsername.Text, txtPassword.Text, chkRemember.Checked);
+                BrowserUtil.Open(CommonConstant.WEB_LOGIN_URL + result.Data.AccessToken);
+                Close();
+            }
+            else
+            {
+                MessageUtil.ShowErrorMessage(result.Desc);
+            }
+        }
+    }
+}
