@@ -84,6 +84,7 @@ namespace beautify.stubs
 
         private Object Handle(String path, JObject body)
         {
+            String phone = (String)body["phone"];
             switch (path)
             {
                 case "business-admin/login/login":
@@ -93,9 +94,29 @@ namespace beautify.stubs
                         return LoggedIn();
                     }
                     return Fail("账号或密码错误");
+                case "business-admin/common/getVerificationCode":
+                    codes[phone] = random.Next(100000, 1000000).ToString();
+                    Console.WriteLine("verification code for " + phone + ": " + codes[phone]);
+                    return new { code = 1, desc = "success" };
+                case "business-admin/business/beautify/register":
+                    if (!CodeMatches(phone, (String)body["code"]))
+                    {
+                        return Fail("验证码错误");
+                    }
+                    if (accounts.ContainsKey(phone))
+                    {
+                        return Fail("该手机号已注册");
+                    }
+                    accounts[phone] = (String)body["password"];
+                    return LoggedIn();
                 default:
                     return null;
             }
+        }
+
+        private bool CodeMatches(String phone, String code)
+        {
+            return phone != null && codes.TryGetValue(phone, out String sent) && sent == code;
         }
 
         private static Object LoggedIn()

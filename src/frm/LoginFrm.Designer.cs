@@ -23,6 +23,7 @@ namespace beautify.frm
             this.txtPassword = new beautify.component.PasswordTextBox();
             this.chkRemember = new System.Windows.Forms.CheckBox();
             this.btnLogin = new System.Windows.Forms.Button();
+            this.lnkRegister = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
             // 
             // lblUsername
@@ -66,6 +67,14 @@ namespace beautify.frm
             this.btnLogin.Text = "登录";
             this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
             // 
+            // lnkRegister
+            // 
+            this.lnkRegister.Location = new System.Drawing.Point(95, 180);
+            this.lnkRegister.Name = "lnkRegister";
+            this.lnkRegister.Size = new System.Drawing.Size(60, 20);
+            this.lnkRegister.Text = "注册";
+            this.lnkRegister.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkRegister_LinkClicked);
+            // 
             // LoginFrm
             // 
             this.AcceptButton = this.btnLogin;
@@ -76,6 +85,7 @@ namespace beautify.frm
             this.Controls.Add(this.txtPassword);
             this.Controls.Add(this.chkRemember);
             this.Controls.Add(this.btnLogin);
+            this.Controls.Add(this.lnkRegister);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "LoginFrm";
@@ -93,5 +103,6 @@ namespace beautify.frm
         private beautify.component.PasswordTextBox txtPassword;
         private System.Windows.Forms.CheckBox chkRemember;
         private System.Windows.Forms.Button btnLogin;
+        private System.Windows.Forms.LinkLabel lnkRegister;
     }
 }

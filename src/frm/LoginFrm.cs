@@ -36,5 +36,10 @@ namespace beautify.frm
                 MessageUtil.ShowErrorMessage(result.Desc);
             }
         }
+
+        private void lnkRegister_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new RegisterFrm().ShowDialog(this);
+        }
     }
 }
