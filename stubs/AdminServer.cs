@@ -109,6 +109,18 @@ namespace beautify.stubs
                     }
                     accounts[phone] = (String)body["password"];
                     return LoggedIn();
+                case "business-admin/business/beautify/resetPassword":
+                    phone = (String)body["Phone"];
+                    if (phone == null || !accounts.ContainsKey(phone))
+                    {
+                        return Fail("该手机号未注册");
+                    }
+                    if (!CodeMatches(phone, (String)body["Captcha"]))
+                    {
+                        return Fail("验证码错误");
+                    }
+                    accounts[phone] = (String)body["Password"];
+                    return new { code = 1, desc = "success" };
                 default:
                     return null;
             }

@@ -24,6 +24,7 @@ namespace beautify.frm
             this.chkRemember = new System.Windows.Forms.CheckBox();
             this.btnLogin = new System.Windows.Forms.Button();
             this.lnkRegister = new System.Windows.Forms.LinkLabel();
+            this.lnkResetPassword = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
             // 
             // lblUsername
@@ -75,6 +76,14 @@ namespace beautify.frm
             this.lnkRegister.Text = "注册";
             this.lnkRegister.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkRegister_LinkClicked);
             // 
+            // lnkResetPassword
+            // 
+            this.lnkResetPassword.Location = new System.Drawing.Point(215, 180);
+            this.lnkResetPassword.Name = "lnkResetPassword";
+            this.lnkResetPassword.Size = new System.Drawing.Size(60, 20);
+            this.lnkResetPassword.Text = "忘记密码";
+            this.lnkResetPassword.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkResetPassword_LinkClicked);
+            // 
             // LoginFrm
             // 
             this.AcceptButton = this.btnLogin;
@@ -86,6 +95,7 @@ namespace beautify.frm
             this.Controls.Add(this.chkRemember);
             this.Controls.Add(this.btnLogin);
             this.Controls.Add(this.lnkRegister);
+            this.Controls.Add(this.lnkResetPassword);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "LoginFrm";
@@ -104,5 +114,6 @@ namespace beautify.frm
         private System.Windows.Forms.CheckBox chkRemember;
         private System.Windows.Forms.Button btnLogin;
         private System.Windows.Forms.LinkLabel lnkRegister;
+        private System.Windows.Forms.LinkLabel lnkResetPassword;
     }
 }

@@ -41,5 +41,10 @@ namespace beautify.frm
         {
             new RegisterFrm().ShowDialog(this);
         }
+
+        private void lnkResetPassword_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new ResetPasswordFrm().ShowDialog(this);
+        }
     }
 }
