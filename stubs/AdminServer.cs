@@ -121,6 +121,8 @@ namespace beautify.stubs
                     }
                     accounts[phone] = (String)body["Password"];
                     return new { code = 1, desc = "success" };
+                case "winform/upgrade/version.txt":
+                    return Version;
                 default:
                     return null;
             }
@@ -142,11 +144,12 @@ namespace beautify.stubs
         }
 
         /// <summary>
-        /// Arguments: [prefix] [--account username:password]...
+        /// Arguments: [prefix] [--account username:password]... [--version version]
         /// </summary>
         public static void Main(String[] args)
         {
             String prefix = "http://127.0.0.1:18080/";
+            String version = "1.0.0.0";
             List<String[]> logins = new List<String[]>();
             for (int i = 0; i < args.Length; i++)
             {
@@ -154,12 +157,16 @@ namespace beautify.stubs
                 {
                     logins.Add(args[++i].Split(new[] { ':' }, 2));
                 }
+                else if (args[i] == "--version")
+                {
+                    version = args[++i];
+                }
                 else
                 {
                     prefix = args[i];
                 }
             }
-            AdminServer server = new AdminServer(prefix);
+            AdminServer server = new AdminServer(prefix) { Version = version };
             foreach (String[] login in logins)
             {
                 server.AddAccount(login[0], login[1]);

@@ -3,6 +3,8 @@ using beautify.apis.dto;
 using beautify.common;
 using beautify.utils;
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace beautify.frm
@@ -16,6 +18,12 @@ namespace beautify.frm
 
         private void LoginFrm_Load(object sender, EventArgs e)
         {
+            // 服务器版本较新时交给升级程序
+            if (VersionUtil.getServerVersion() > VersionUtil.GetCurrentApplicationVersion())
+            {
+                Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Updater.exe"));
+                Environment.Exit(0);
+            }
             RememberPassword.GetSavedCredentials(out string username, out string password);
             txtUsername.Text = username;
             txtPassword.Text = password;
