@@ -1,6 +1,8 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -17,7 +19,9 @@ namespace beautify.utils
         {
             using (HttpClient client = new HttpClient())
             {
-                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, url);
+                // The param object goes through Newtonsoft as in Post, its members becoming the
+                // query parameters.
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, WithQuery(url, JsonConvert.DeserializeObject<Dictionary<String, Object>>(JsonConvert.SerializeObject(param))));
                 foreach (KeyValuePair<String, String> keyValuePair in headers)
                 {
                     request.Headers.Add(keyValuePair.Key, keyValuePair.Value);
@@ -56,7 +60,7 @@ namespace beautify.utils
         {
             using (HttpClient client = new HttpClient())
             {
-                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, url);
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, WithQuery(url, param));
                 foreach (KeyValuePair<String, String> keyValuePair in headers)
                 {
                     request.Headers.Add(keyValuePair.Key, keyValuePair.Value);
@@ -64,6 +68,18 @@ namespace beautify.utils
                 HttpResponseMessage response = await client.SendAsync(request);
                 return await response.Content.ReadAsStringAsync();
             }
+        }
+
+        /// <summary>
+        /// Appends the parameters, escaped, to the URL's query. Null or empty leaves the URL as is.
+        /// </summary>
+        private static String WithQuery(String url, Dictionary<String, Object> param)
+        {
+            if (param == null || param.Count == 0)
+            {
+                return url;
+            }
+            return url + (url.Contains("?") ? "&" : "?") + String.Join("&", param.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(Convert.ToString(p.Value, CultureInfo.InvariantCulture))));
         }
 
         /// <summary>
