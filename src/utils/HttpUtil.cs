@@ -19,8 +19,6 @@ namespace beautify.utils
         {
             using (HttpClient client = new HttpClient())
             {
-                // The param object goes through Newtonsoft as in Post, its members becoming the
-                // query parameters.
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, WithQuery(url, JsonConvert.DeserializeObject<Dictionary<String, Object>>(JsonConvert.SerializeObject(param))));
                 foreach (KeyValuePair<String, String> keyValuePair in headers)
                 {
