@@ -10,6 +10,12 @@ namespace beautify.Tests
 {
     public class RegisterTests
     {
+        public RegisterTests()
+        {
+            // getCode runs before the tests touch the server, so start it first.
+            _ = StubServer.Server;
+        }
+
         private static RegisterVo Form(string phone, string code)
         {
             return new RegisterVo(phone, "pw123", "测试商户", "张三", 330106, "西湖区", "", code, "");
