@@ -28,7 +28,7 @@ namespace beautify.frm
                 MessageUtil.ShowErrorMessage(check.Desc);
                 return;
             }
-            Result<object> result = ApiResetPassworm.resetPassword(vo);
+            Result<object> result = ApiResetPassword.resetPassword(vo);
             if (result.IsSuccess())
             {
                 MessageUtil.ShowSuccessMessage("密码重置成功!");

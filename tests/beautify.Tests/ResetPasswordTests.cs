@@ -12,7 +12,7 @@ namespace beautify.Tests
             StubServer.Server.AddAccount("13600000001", "old123");
             ApiCaptcha.getCode("13600000001");
 
-            var result = ApiResetPassworm.resetPassword(new ResetPasswordVo("13600000001", "new123", "new123", StubServer.Server.CodeOf("13600000001")));
+            var result = ApiResetPassword.resetPassword(new ResetPasswordVo("13600000001", "new123", "new123", StubServer.Server.CodeOf("13600000001")));
 
             Assert.True(result.IsSuccess());
             Assert.True(ApiLogin.login("13600000001", "new123").IsSuccess());
@@ -25,7 +25,7 @@ namespace beautify.Tests
             StubServer.Server.AddAccount("13600000002", "old123");
             ApiCaptcha.getCode("13600000002");
 
-            var result = ApiResetPassworm.resetPassword(new ResetPasswordVo("13600000002", "new123", "new123", "000000"));
+            var result = ApiResetPassword.resetPassword(new ResetPasswordVo("13600000002", "new123", "new123", "000000"));
 
             Assert.True(result.IsFail());
             Assert.Equal("验证码错误", result.Desc);

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace beautify.apis
 {
-    class ApiResetPassworm
+    class ApiResetPassword
     {
         private static String RESET_PASSWORD_URL = CommonConstant.DOMAIN + "business-admin/business/beautify/resetPassword";
 
