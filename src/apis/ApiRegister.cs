@@ -15,7 +15,7 @@ namespace beautify.apis
             Dictionary<String, String> headers = new Dictionary<String, String>();
             var param = vo;
             // RegisterVo is sent with its lowercase property names as the JSON keys.
-            return JsonUtil<Result<dto.LoginDto>>.ToJsonConvert(HttpUtil.Post(REGISTER_URL, param, headers));
+            return JsonUtil<Result<dto.LoginDto>>.FromJson(HttpUtil.Post(REGISTER_URL, param, headers));
         }
     }
 }

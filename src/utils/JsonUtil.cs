@@ -7,7 +7,7 @@ namespace beautify.utils
         /// <summary>
         /// Wrapper so callers name the target type once. Malformed JSON throws JsonReaderException.
         /// </summary>
-        public static T ToJsonConvert(string data)
+        public static T FromJson(string data)
         {
             return JsonConvert.DeserializeObject<T>(data);
         }
