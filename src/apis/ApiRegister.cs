@@ -13,9 +13,8 @@ namespace beautify.apis
         public static Result<dto.LoginDto> Register(RegisterVo vo)
         {
             Dictionary<String, String> headers = new Dictionary<String, String>();
-            var param = vo;
             // RegisterVo is sent with its lowercase property names as the JSON keys.
-            return JsonUtil<Result<dto.LoginDto>>.FromJson(HttpUtil.Post(REGISTER_URL, param, headers));
+            return JsonUtil<Result<dto.LoginDto>>.FromJson(HttpUtil.Post(REGISTER_URL, vo, headers));
         }
     }
 }

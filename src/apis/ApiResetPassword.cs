@@ -13,10 +13,9 @@ namespace beautify.apis
         public static Result<Object> resetPassword(vo.ResetPasswordVo vo)
         {
             Dictionary<String, String> headers = new Dictionary<String, String>();
-            var param = vo;
             // ResetPasswordVo is sent with PascalCase keys (Phone, Password, ...), since no naming
             // settings are applied.
-            return JsonConvert.DeserializeObject<Result<Object>>(HttpUtil.Post(RESET_PASSWORD_URL, param, headers));
+            return JsonConvert.DeserializeObject<Result<Object>>(HttpUtil.Post(RESET_PASSWORD_URL, vo, headers));
         }
     }
 }

@@ -18,6 +18,6 @@ namespace beautify.common
         /// <summary>
         /// Computed once, at type initialization, from the executable's folder.
         /// </summary>
-        public static string REGION_PATH = System.IO.Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "region.json");
+        public static string REGION_PATH = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "region.json");
     }
 }

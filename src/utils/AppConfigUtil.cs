@@ -41,8 +41,7 @@ namespace beautify.utils
             // 打开配置文件
             Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             // Same precondition as saving: a key missing from appSettings throws here.
-            string value = configuration.AppSettings.Settings[key].Value;
-            return value;
+            return configuration.AppSettings.Settings[key].Value;
         }
 
         /// <summary>
@@ -55,9 +54,8 @@ namespace beautify.utils
             // Updater.exe must sit in the executable's folder. Its config is read from
             // Updater.exe.config next to it.
             string codeBase = System.Reflection.Assembly.LoadFrom(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\Updater.exe").Location;
-            System.Configuration.Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap() { ExeConfigFilename = codeBase + ".config" }, ConfigurationUserLevel.None);
-            string value = configuration.AppSettings.Settings[key].Value;
-            return value;
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap() { ExeConfigFilename = codeBase + ".config" }, ConfigurationUserLevel.None);
+            return configuration.AppSettings.Settings[key].Value;
         }
     }
 }

@@ -12,12 +12,10 @@ namespace beautify.utils
         /// </summary>
         public static Version getServerVersion()
         {
-            string versionFileUrl = common.CommonConstant.LAST_NEW_VERSION_URL;
-
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create(versionFileUrl);
-                request.UserAgent = "Beautify/" + VersionUtil.GetCurrentApplicationVersion()?.ToString(); ;
+                var request = (HttpWebRequest)WebRequest.Create(common.CommonConstant.LAST_NEW_VERSION_URL);
+                request.UserAgent = "Beautify/" + GetCurrentApplicationVersion();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -29,8 +27,7 @@ namespace beautify.utils
                             String serverVersionString = reader.ReadToEnd();
                             // The whole body must parse as two to four dot-separated numbers, e.g.
                             // "1.0.3". Anything else lands in the catch below.
-                            Version serverVersion = new Version(serverVersionString);
-                            return serverVersion;
+                            return new Version(serverVersionString);
                         }
                     }
                 }
